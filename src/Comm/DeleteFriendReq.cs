@@ -1,0 +1,17 @@
+namespace obritia.Comm {
+  [global::ProtoBuf.ProtoContract()]
+  public class DeleteFriendReq {
+    public DeleteFriendReq() {}
+    
+    /// <summary>
+    /// Required, so csn is always written, including 0.
+    /// </summary>
+    private uint _csn;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint csn {
+      get { return _csn; }
+      set { _csn = value; }
+    }
+  }
+  
+}

@@ -1,0 +1,18 @@
+using ProtoBuf;
+namespace obritia.Game
+{
+		 /// <summary>
+		 /// Asks about the break result of the item with this 64-bit iid.
+		 /// </summary>
+		 [global::ProtoBuf.ProtoContractAttribute()]  public  class BreakItemInfoReq
+		{		
+			private ulong _iid;
+			[global::ProtoBuf.ProtoMember(1, IsRequired = true,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+			public ulong iid
+			{
+				get { return this._iid; }
+				set { this._iid = value; }
+			}
+		}
+	
+}
