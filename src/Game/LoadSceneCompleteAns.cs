@@ -1,6 +1,7 @@
 using ProtoBuf;
 using System.Collections.Generic;
 using obritia.Common;
+using CharacterInstanceInfo = obritia.Game.SpawnObjectInfo;
 
 namespace obritia.Game
 {

@@ -1,6 +1,7 @@
 using ProtoBuf;
 using System.ComponentModel;
 using obritia.Common;
+using CharacterInstanceInfo = obritia.Game.SpawnObjectInfo;
 
 namespace obritia.Game
 {

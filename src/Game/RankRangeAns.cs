@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
+using EnemyGuildRankInfo = obritia.Game.RankInfo;
 
 namespace obritia.Game
 {

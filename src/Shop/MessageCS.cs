@@ -1,3 +1,4 @@
+using Transaction = obritia.Shop.PurchaseVerificationReq;
 namespace obritia.Shop {
   
   /// <summary>

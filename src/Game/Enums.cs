@@ -1,0 +1,31 @@
+namespace obritia.Game
+{
+	// Enums that the messages carry as TwosComplement varints. Only the members that the code names
+	// are listed; any other number still passes through as an undefined enum value.
+	public enum RoomType
+	{
+		All = 1
+	}
+
+	public enum RoomState
+	{
+		RS_Wait = 0
+	}
+
+	public enum AIState
+	{
+		e_Spawning = 1
+	}
+
+	public enum BanPlayerReason
+	{
+	}
+
+	public enum ActionFeedback
+	{
+	}
+
+	public enum LevelupBlessReceipt
+	{
+	}
+}
