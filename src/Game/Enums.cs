@@ -28,4 +28,10 @@ namespace obritia.Game
 	public enum LevelupBlessReceipt
 	{
 	}
+
+	// EnterRoomReq.DeathMatchContext.matchType names MatchType; without this enum the name bound
+	// to System.IO.MatchType through that file's using System.IO.
+	public enum MatchType
+	{
+	}
 }
