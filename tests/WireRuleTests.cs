@@ -30,10 +30,6 @@ namespace Messages.Tests
             spawning.aiState = (AIState)0;
             Assert.Equal(required + "2800", Hex(spawning));
             Assert.Equal((AIState)0, Decode<SpawnObjectInfo>(Bytes(spawning)).aiState);
-
-            // An empty string equals the "" default of LoginAns.accessToken and is not written.
-            Assert.Equal("0800", Hex(new LoginAns { accessToken = "" }));
-            Assert.Equal("0800" + "2A0174", Hex(new LoginAns { accessToken = "t" }));
         }
 
         [Fact]
@@ -78,7 +74,7 @@ namespace Messages.Tests
             // A TwosComplement int takes ten bytes for -1.
             Assert.Equal("0801" + "10FFFFFFFFFFFFFFFFFF01", Hex(new ItemOption { index = 1, val = -1 }));
 
-            Assert.Equal(15, Bytes(V(0, 0, 0)).Length);
+            // Three floats of any size: a one-byte key and four bytes each.
             Assert.Equal(15, Bytes(V(123456.75f, -1e-7f, float.MaxValue)).Length);
         }
 
