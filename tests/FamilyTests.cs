@@ -172,7 +172,6 @@ namespace Messages.Tests
                 stageContext = new EnterRoomAns.StageContext { ticketId = 4, items = { Item(20) }, dropData = new StageDropData { dropBoxInfos = { new StageDropData.DropBoxInfo { dropBoxId = 1, index = 0, items = { Item(21) } } } }, pcStats = Character(1, "x").pcStats },
                 options = { new ChangeOptionReq.OptionInfo { opName = "sound", val = 1 } },
             };
-            RoundTrip(enter);
             EnterRoomAns decoded = RoundTrip(entered);
             Assert.Equal("bob", decoded.players[1].briefInfo.name);
 
@@ -190,7 +189,7 @@ namespace Messages.Tests
             };
             Assert.Equal(2u, RoundTrip(instances).infos[1].objectId);
 
-            RoundTrip(new ReadyGameReq { objectId = 1, ready = true }, new ReadyGameAns { ready = true }, new ReadyGameNoti { objectId = 1, ready = true },
+            RoundTrip(enter, new ReadyGameReq { objectId = 1, ready = true }, new ReadyGameAns { ready = true }, new ReadyGameNoti { objectId = 1, ready = true },
                 new StartGameReq { objectId = 1, timer = true },
                 new StartGameAns { timer = true, objectIds = { 1, 2 }, isRedTeam = { true, false }, avatars = { Character(77, "ann") }, avatarGrades = { 3, 4 } },
                 new StartGameNoti { timer = true, success = true, restItems = { new StartGameNoti.RestItem { csn = 77, restEnergy = 5 } }, objectIds = { 1, 2 }, isRedTeam = { false, true } },

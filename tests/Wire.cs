@@ -37,22 +37,27 @@ namespace Messages.Tests
         // Sends the message through the wire and asserts that the decoded copy holds the same values.
         public static T RoundTrip<T>(T message) where T : class
         {
-            T decoded = Decode<T>(Bytes(message));
-            Assert.NotSame(message, decoded);
-            Same(message, decoded, typeof(T).Name);
-            return decoded;
+            return (T)Echo(message);
         }
 
         public static void RoundTrip(params object[] messages)
         {
             foreach (object message in messages)
             {
-                using (var stream = new MemoryStream())
-                {
-                    Serializer.NonGeneric.Serialize(stream, message);
-                    stream.Position = 0;
-                    Same(message, Serializer.NonGeneric.Deserialize(message.GetType(), stream), message.GetType().Name);
-                }
+                Echo(message);
+            }
+        }
+
+        static object Echo(object message)
+        {
+            using (var stream = new MemoryStream())
+            {
+                Serializer.NonGeneric.Serialize(stream, message);
+                stream.Position = 0;
+                object decoded = Serializer.NonGeneric.Deserialize(message.GetType(), stream);
+                Assert.NotSame(message, decoded);
+                Same(message, decoded, message.GetType().Name);
+                return decoded;
             }
         }
 
