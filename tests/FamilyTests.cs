@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 using obritia.Comm;
 using obritia.Common;
@@ -9,7 +10,7 @@ using static Messages.Tests.Wire;
 namespace Messages.Tests
 {
     // One round trip a message family, each with a small request whose bytes were worked out by
-    // hand from its tags and formats.
+    // hand from its tags and formats, and the values that its receiver reads checked as literals.
     public class FamilyTests
     {
         [Fact]
@@ -41,7 +42,8 @@ namespace Messages.Tests
                 selectServerList = { new LoginAns.SelectServer { region = "eu", domain = "a" }, new LoginAns.SelectServer { region = "us" } },
             };
             LoginAns decoded = RoundTrip(answer);
-            Assert.Equal(9002u, decoded.serverList.servers[1].port);
+            Assert.Equal("42 99 token", $"{decoded.usn} {decoded.key} {decoded.accessToken}");
+            Assert.Equal("1 10.0.0.1:9001, 2 10.0.0.2:9002", string.Join(", ", decoded.serverList.servers.Select(s => $"{s.serverNo} {s.ip}:{s.port}")));
             Assert.Empty(Bytes(new LogoutAns()));
         }
 
@@ -53,8 +55,10 @@ namespace Messages.Tests
 
             var guild = new GuildInfo { gsn = 5, guildName = "Owls", point = 100, guildLangId = (Lang)2, notice = "hello", markColor = 7 };
             var member = new GuildMemberInfo { gsn = 5, csn = 77, authLevel = "master", point = 30 };
+            CommLoginAns login = RoundTrip(new CommLoginAns { serverNo = 1, channelNo = 2, guildInfo = guild, guildMemberInfo = member, priceContext = new CommLoginAns.PriceContext { createGuildGold = 1000, createGuildGem = 50 } });
+            Assert.Equal("1 2 Owls master", $"{login.serverNo} {login.channelNo} {login.guildInfo.guildName} {login.guildMemberInfo.authLevel}");
+
             RoundTrip(new CommLoginReq { id = "u", key = 5, csn = 77, usn = 3, platform = (Platform)1, chatOnOff = true, channelNo = 2, langId = (Lang)4, gameInviteOnOff = true },
-                new CommLoginAns { serverNo = 1, channelNo = 2, guildInfo = guild, guildMemberInfo = member, priceContext = new CommLoginAns.PriceContext { createGuildGold = 1000, createGuildGem = 50 } },
                 new CommChangeCharReq { csn = 78, channelNo = 3, langId = 2 },
                 new CommChangeCharAns { errorCode = (ErrorCode)4, guildInfo = guild, guildMemberInfo = member, channelNo = 3 },
                 new SetOnlineStateReq { serverNo = 1, roomType = 2, availGameInvite = true, level = 30 });
@@ -72,8 +76,10 @@ namespace Messages.Tests
             Assert.Equal((ChatType)2, asReq2.category);
             Assert.Equal(0u, asReq2.targetCsn);
 
+            ChatNoti noti = RoundTrip(new ChatNoti { category = (ChatType)1, message = "hello", charName = "ann", csn = 77, langId = (Lang)2, durationMs = 3000 });
+            Assert.Equal("1 hello ann 77", $"{(int)noti.category} {noti.message} {noti.charName} {noti.csn}");
+
             RoundTrip(new ChatReq2 { message = "whisper", category = (ChatType)3, targetCsn = 77 },
-                new ChatNoti { category = (ChatType)1, message = "hello", charName = "ann", csn = 77, langId = (Lang)2, durationMs = 3000 },
                 new ChatNewsNoti { newsType = ChatNewsNoti.NewsType.NewsType_JoinGuild, csn = 77, gsn = 5, charName = "ann", langId = (Lang)2, itemType = 1001, showNoticePanel = true },
                 new SwitchChatReq { onOff = true },
                 new SwitchChatAns { onOff = true });
@@ -95,6 +101,7 @@ namespace Messages.Tests
                 friendPoint = 40, maxFriendCount = 50,
             };
             GetFriendsListAns decoded = RoundTrip(list);
+            Assert.Equal("77 ann 30 True, 78 bob 12 False", string.Join(", ", decoded.friends.Select(f => $"{f.csn} {f.charName} {f.level} {f.online}")));
             Assert.Equal(9u, decoded.friends[1].guildMemberInfo.point);
 
             RoundTrip(new GetFriendsListReq { friendPoint = 1 }, new CreateFriendReq { charName = "bob" }, new CreateFriendAns { errorCode = (ErrorCode)3 },
@@ -124,7 +131,9 @@ namespace Messages.Tests
                 },
                 dmGuildRank = 4, maxMemberCount = 30, guildInfo = guild,
             };
-            Assert.Equal("master", RoundTrip(members).members[0].guildMemberInfo.authLevel);
+            GetGuildMemberListAns decoded = RoundTrip(members);
+            Assert.Equal("ann master, bob none", string.Join(", ", decoded.members.Select(m => $"{m.charName} {m.guildMemberInfo?.authLevel ?? "none"}")));
+            Assert.Equal(30u, decoded.maxMemberCount);
 
             var rewards = new GuildAttendanceRewardListAns
             {
@@ -158,7 +167,7 @@ namespace Messages.Tests
                 },
                 totalUserCount = 3, totalRoomCount = 2,
             };
-            RoundTrip(rooms);
+            Assert.Equal("1 ann 2/4 2 1, 2 bob 1/4 All 0", string.Join(", ", RoundTrip(rooms).rooms.Select(r => $"{r.roomNo} {r.hostName} {r.curUser}/{r.maxUser} {r.roomType} {(int)r.state}")));
 
             var enter = new EnterRoomReq
             {
@@ -172,8 +181,7 @@ namespace Messages.Tests
                 stageContext = new EnterRoomAns.StageContext { ticketId = 4, items = { Item(20) }, dropData = new StageDropData { dropBoxInfos = { new StageDropData.DropBoxInfo { dropBoxId = 1, index = 0, items = { Item(21) } } } }, pcStats = Character(1, "x").pcStats },
                 options = { new ChangeOptionReq.OptionInfo { opName = "sound", val = 1 } },
             };
-            EnterRoomAns decoded = RoundTrip(entered);
-            Assert.Equal("bob", decoded.players[1].briefInfo.name);
+            Assert.Equal("ann bob", string.Join(" ", RoundTrip(entered).players.Select(p => p.briefInfo.name)));
 
             var player = new EnterRoomNoti { usn = 3, player = Character(79, "cat"), teamId = 2, deathMatchRec = new DeathMatchRecord { objectId = 5, kill = 2, ladderStreak = -3 } };
             EnterRoomNoti noti = RoundTrip(player);
@@ -236,7 +244,8 @@ namespace Messages.Tests
                     new SpawnObjectInfo { objectType = 1, objectId = 6, pos = V(3, 0, 3), avatarInfo = Character(78, "bob") },
                 },
             };
-            RoundTrip(move, damage, spawn,
+            Assert.Equal("5 -120 True 0, 6 -30 False 70", string.Join(", ", RoundTrip(damage).targets.Select(t => $"{t.objectId} {t.hpDelta} {t.dead} {t.resultHp}")));
+            RoundTrip(move, spawn,
                 new MoveNoti { objectId = 7, destPos = V(4, 5, 6) },
                 new SkillReq { skillTargetPos = V(9, 0, 9), targetObjectId = 5, pos = V(1, 0, 1), objectId = 1, rot_y = 180, skillIndex = -1, comboIndex = 2, chargeRatio = 1, serverTick = 1000, netDelay = 0.05f },
                 new ResurrectNoti { objectId = 1, targetObjectId = 1, resultHp = 500, pos = V(1, 0, 1), rot_y = 90, gameType = (RoomType)2, skillCoolTimeInfo = new SkillCoolTimeInfo { objectId = 1, skillGroup = 2, coolTime = 3000 } },
@@ -255,7 +264,8 @@ namespace Messages.Tests
                 autoLearnSkills = { new SkillInfo { skillIndex = 3, skillLevel = 1, status = (SkillStatus)1 } },
                 stageInfo = new StageInfo { stageIndex = 5, grade = 3, stageNo = 2, challengeCleared = true },
             };
-            Assert.Equal(3u, RoundTrip(end).stageInfo.grade);
+            EndStageAns ended = RoundTrip(end);
+            Assert.Equal("40 41 / 500 / 3", string.Join(" ", ended.lootItems.Select(i => i.itemType)) + $" / {ended.challengeRewardGold} / {ended.stageInfo.grade}");
 
             var reward = new RankReward { rankType = 2, seasonId = 4, rank = 10, rankPer = 0.5f, rewardItem = { Item(50) } };
             RoundTrip(new StageStartAns { stageIndex = 5, dropInfos = { new StageStartAns.DropInfo { triggerName = "t1", spawnerName = "s1", seq = 1, dropItem = Item(43) }, new StageStartAns.DropInfo { triggerName = "t2", seq = 2 } } },
@@ -282,8 +292,7 @@ namespace Messages.Tests
                 feedbacks = { (ActionFeedback)1, (ActionFeedback)3 }, feedbackPoints = { 10, 30 }, assistPoint = 2,
             };
             DeathMatchKillNoti decoded = RoundTrip(kill);
-            Assert.Equal((ActionFeedback)3, decoded.feedbacks[1]);
-            Assert.Equal(30u, decoded.feedbackPoints[1]);
+            Assert.Equal("1:10 3:30", string.Join(" ", decoded.feedbacks.Zip(decoded.feedbackPoints, (f, p) => $"{(int)f}:{p}")));
 
             var ranks = new RankRangeAns
             {
@@ -291,7 +300,9 @@ namespace Messages.Tests
                 reqMyRank = true, myRank = new RankInfo { rank = 2, name = "bob", point = 800 }, totalCount = 40,
                 enemyGuildRankInfo = new RankInfo { rank = 3, guildName = "Cats", guildLangId = (Lang)2, markType = 1, markColor = 2, markBGColor = 3 },
             };
-            Assert.Equal("Cats", RoundTrip(ranks).enemyGuildRankInfo.guildName);
+            RankRangeAns range = RoundTrip(ranks);
+            Assert.Equal("1 ann 900, 2 bob 800", string.Join(", ", range.infos.Select(r => $"{r.rank} {r.name} {r.point}")));
+            Assert.Equal("Cats", range.enemyGuildRankInfo.guildName);
 
             var team = new DeathMatchInfoNoti.PerTeamInfo { point = 5, userInfos = { new DeathMatchInfoNoti.PerUserInfo { objectId = 1, point = 3 }, new DeathMatchInfoNoti.PerUserInfo { objectId = 2, lastKillMeObjectId = 1 } } };
             RoundTrip(new DeathMatchInfoNoti { restTime = 30, redTeam = team, blueTeam = new DeathMatchInfoNoti.PerTeamInfo { point = 4 }, goalPoint = 20, end = true, juggernautInfo = new JuggernautChangeNoti { objectId = 1, changed = true, speedFactor = 1.2f } },
@@ -309,7 +320,8 @@ namespace Messages.Tests
             Assert.Equal("08E907", Hex(new BuyItemReq { itemType = 1001 }));
 
             var bought = new BuyItemAns { itemInfo = Item(1001, Option(1, -40), Option(2, 15)), isGem = true, cost = 30, rest = 70 };
-            Assert.Equal(-40, RoundTrip(bought).itemInfo.options[0].val);
+            BuyItemAns boughtBack = RoundTrip(bought);
+            Assert.Equal("1001 -40 15 / 30 70", $"{boughtBack.itemInfo.itemType} " + string.Join(" ", boughtBack.itemInfo.options.Select(o => o.val)) + $" / {boughtBack.cost} {boughtBack.rest}");
 
             var set = new SetItemInfo { setId = 3, options = { Option(4, 2) }, pieceCount = 2, maxPieceCount = 4, optionsPiece = { 2, 4 } };
             RoundTrip(new BuyItemReq { itemType = 1001, stackCount = 5 },
@@ -342,8 +354,8 @@ namespace Messages.Tests
                     new MailInfo { mailNo = 2, usn = 3, mailType = MailInfo.MailType.MAIL_GIFT, targetName = "bob" },
                 },
             };
-            MailListAns decoded = RoundTrip(mails);
-            Assert.Equal(MailInfo.MailType.MAIL_LOGIN_BONUS, decoded.mails[0].mailType);
+            Assert.Equal("1 MAIL_LOGIN_BONUS 1001x2 'welcome' '', 2 MAIL_GIFT 0x0 '' 'bob'",
+                string.Join(", ", RoundTrip(mails).mails.Select(m => $"{m.mailNo} {m.mailType} {m.giftType}x{m.giftCount} '{m.postMsg}' '{m.targetName}'")));
 
             RoundTrip(new RecvMailReq { mailNo = 1, selectGachaParts = 2 },
                 new RecvMailAns { itemInfo = Item(1001), setItemInfo = new SetItemInfo { setId = 2 }, resultLevel = 31, autoLearnSkills = { new SkillInfo { skillIndex = 4, skillLevel = 1 }, new SkillInfo { skillIndex = 5, skillLevel = 2 } } },
@@ -361,7 +373,9 @@ namespace Messages.Tests
                 missions = { new MissionInfo { missionId = 7, achivType = 1, curPoint = 3, goalPoint = 5, rewarded = false, missionType = MissionInfo.MissionType.MISSION_WEEKLY } },
                 categoryCounters = { 4, 0, 9 },
             };
-            Assert.Equal(9u, RoundTrip(achivs).categoryCounters[2]);
+            AchivListAns progress = RoundTrip(achivs);
+            Assert.Equal("1 2 30/50, 2 1 0/10", string.Join(", ", progress.achivs.Select(a => $"{a.type} {a.level} {a.curPoint}/{a.goalPoint}")));
+            Assert.Equal(9u, progress.categoryCounters[2]);
 
             RoundTrip(new DeleteCharAns { slotNo = 2, charName = "x", charNo = 1 },
                 new BuyClassReq { classType = 3, useGem = true }, new BuyClassAns { useGem = true, rest = 20, rewardItemTypes = { 1, 2 }, baseSlotCount = 3 },
@@ -391,7 +405,7 @@ namespace Messages.Tests
                 },
                 timestamp = 1700000000, friendPoint = 5,
             };
-            Assert.Equal(250u, RoundTrip(products).products[1].priceInfo.priceSale);
+            Assert.Equal("gem100 $0.99, sword 250", string.Join(", ", RoundTrip(products).products.Select(p => $"{p.productCode} {p.iapPriceInfo?.iapPrice}{p.priceInfo?.priceSale}")));
 
             var saved = new SavedTransactions
             {
@@ -402,7 +416,7 @@ namespace Messages.Tests
                     new PurchaseVerificationReq { iapId = "com.gem500", orderId = "o-2", signature = "sig2", sandbox = true },
                 },
             };
-            Assert.Equal("o-2", RoundTrip(saved).trs[1].orderId);
+            Assert.Equal("t-1/o-1, /o-2", string.Join(", ", RoundTrip(saved).trs.Select(t => $"{t.trid}/{t.orderId}")));
 
             RoundTrip(new ShopLoginReq { udid = "u-1", charName = "ann", charNo = 1, classType = 2, logined = true, id = "player", lang = (Lang)2, platform = 1, phoneNumber = "", phoneModel = "m", appVersion = "1.0", deviceId = "d", level = 30, key = 8 },
                 new ShopLoginAns { chatRoomNo = 4, notice = { "sale", "event" }, errorCode = (ErrorCode)2, usn = 3 },
