@@ -675,7 +675,7 @@ namespace obritia.Common
         private ulong _iid = (ulong)0;
 
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((float)0)]
+        [global::System.ComponentModel.DefaultValue((ulong)0)]
         public ulong iid
         {
             get { return _iid; }
