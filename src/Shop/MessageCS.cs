@@ -394,12 +394,7 @@ namespace obritia.Shop {
   public class PurchaseVerificationAns {
     private obritia.Common.ErrorCode _errorCode;
     private string _iapId = "";
-    /// <summary>
-    /// This backing field does not follow the underscore naming used for the others. Serialization
-    /// goes through the orderId property and its tag 3, so the field name has no effect on the
-    /// wire.
-    /// </summary>
-    private string orderIdField = "";
+    private string _orderId = "";
     private uint _restGem = default(uint);
     private uint _statusCode = default(uint);
     private string _trid = "";
@@ -420,8 +415,8 @@ namespace obritia.Shop {
     [global::System.ComponentModel.DefaultValue("")]
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string orderId {
-      get { return orderIdField; }
-      set { orderIdField = value; }
+      get { return _orderId; }
+      set { _orderId = value; }
     }
   
     [global::System.ComponentModel.DefaultValue(default(uint))]
@@ -453,9 +448,9 @@ namespace obritia.Shop {
   [global::ProtoBuf.ProtoContractAttribute()]
   public class PurchaseVerificationReq {
     private string _iapId;
-    private string orderIdField;
+    private string _orderId;
     private string _trid = "";
-    private string signatureField;
+    private string _signature;
     private string _originalData = "";
     /// <summary>
     /// sandbox is written only when true, so an older or plain request is read as sandbox = false.
@@ -474,8 +469,8 @@ namespace obritia.Shop {
   
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string orderId {
-      get { return orderIdField; }
-      set { orderIdField = value; }
+      get { return _orderId; }
+      set { _orderId = value; }
     }
   
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -487,8 +482,8 @@ namespace obritia.Shop {
   
     [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string signature {
-      get { return signatureField; }
-      set { signatureField = value; }
+      get { return _signature; }
+      set { _signature = value; }
     }
   
     [global::System.ComponentModel.DefaultValue("")]
