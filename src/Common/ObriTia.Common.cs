@@ -69,7 +69,7 @@ namespace obritia.Common
         /// equal to DefaultValue when writing. If the two differed, an unset field on the sender
         /// would arrive as the initializer value on the receiver, not as zero.
         /// </summary>
-        private uint _gameType = (uint)0;
+        private uint _gameType = 0;
 
         /// <summary>
         /// TwosComplement encodes an unsigned value as a plain varint. For example, 0 is skipped
@@ -83,7 +83,7 @@ namespace obritia.Common
             get { return _gameType; }
             set { _gameType = value; }
         }
-        private uint _restTime = (uint)0;
+        private uint _restTime = 0;
 
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -92,7 +92,7 @@ namespace obritia.Common
             get { return _restTime; }
             set { _restTime = value; }
         }
-        private uint _internalReadTime = (uint)0;
+        private uint _internalReadTime = 0;
 
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -101,7 +101,7 @@ namespace obritia.Common
             get { return _internalReadTime; }
             set { _internalReadTime = value; }
         }
-        private uint _gameServerNo = (uint)0;
+        private uint _gameServerNo = 0;
 
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -150,7 +150,7 @@ namespace obritia.Common
             get { return _availGameInvite; }
             set { _availGameInvite = value; }
         }
-        private uint _comVersion = (uint)0;
+        private uint _comVersion = 0;
 
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -159,7 +159,7 @@ namespace obritia.Common
             get { return _comVersion; }
             set { _comVersion = value; }
         }
-        private uint _lastConnTime = (uint)0;
+        private uint _lastConnTime = 0;
 
         [global::ProtoBuf.ProtoMember(15, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -197,7 +197,7 @@ namespace obritia.Common
             get { return _guildName; }
             set { _guildName = value; }
         }
-        private uint _point = (uint)0;
+        private uint _point = 0;
 
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -206,7 +206,7 @@ namespace obritia.Common
             get { return _point; }
             set { _point = value; }
         }
-        private uint _status = (uint)0;
+        private uint _status = 0;
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -224,7 +224,7 @@ namespace obritia.Common
             get { return _guildLangId; }
             set { _guildLangId = value; }
         }
-        private uint _attendanceReward = (uint)0;
+        private uint _attendanceReward = 0;
 
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -233,7 +233,7 @@ namespace obritia.Common
             get { return _attendanceReward; }
             set { _attendanceReward = value; }
         }
-        private uint _attendanceCount = (uint)0;
+        private uint _attendanceCount = 0;
 
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -242,7 +242,7 @@ namespace obritia.Common
             get { return _attendanceCount; }
             set { _attendanceCount = value; }
         }
-        private uint _markType = (uint)0;
+        private uint _markType = 0;
 
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -251,7 +251,7 @@ namespace obritia.Common
             get { return _markType; }
             set { _markType = value; }
         }
-        private uint _markColor = (uint)0;
+        private uint _markColor = 0;
 
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -260,7 +260,7 @@ namespace obritia.Common
             get { return _markColor; }
             set { _markColor = value; }
         }
-        private uint _markBGColor = (uint)0;
+        private uint _markBGColor = 0;
 
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -282,7 +282,7 @@ namespace obritia.Common
             get { return _notice; }
             set { _notice = value; }
         }
-        private uint _towerJoin = (uint)0;
+        private uint _towerJoin = 0;
 
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -295,7 +295,7 @@ namespace obritia.Common
         /// The default of zero is skipped on the wire. A receiver cannot distinguish zero from an
         /// absent field, so zero must be the value that means nothing is set.
         /// </summary>
-        private uint _attackGsn = (uint)0;
+        private uint _attackGsn = 0;
 
         [global::ProtoBuf.ProtoMember(13, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -304,7 +304,7 @@ namespace obritia.Common
             get { return _attackGsn; }
             set { _attackGsn = value; }
         }
-        private uint _bp = (uint)0;
+        private uint _bp = 0;
 
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -317,7 +317,7 @@ namespace obritia.Common
         /// Both rank fields use zero as their default. A rank of zero is never transmitted and is
         /// indistinguishable from one that was never set.
         /// </summary>
-        private uint _preRank = (uint)0;
+        private uint _preRank = 0;
 
         [global::ProtoBuf.ProtoMember(15, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -326,7 +326,7 @@ namespace obritia.Common
             get { return _preRank; }
             set { _preRank = value; }
         }
-        private uint _bestRank = (uint)0;
+        private uint _bestRank = 0;
 
         [global::ProtoBuf.ProtoMember(16, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -387,7 +387,7 @@ namespace obritia.Common
             get { return _authLevel; }
             set { _authLevel = value; }
         }
-        private uint _point = (uint)0;
+        private uint _point = 0;
 
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -413,7 +413,7 @@ namespace obritia.Common
         /// Zero is the default and is never sent. Code reading this field sees zero both for
         /// "never" and for "not included".
         /// </summary>
-        private uint _attendanceTime = (uint)0;
+        private uint _attendanceTime = 0;
 
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -422,7 +422,7 @@ namespace obritia.Common
             get { return _attendanceTime; }
             set { _attendanceTime = value; }
         }
-        private uint _rewardRecvTime = (uint)0;
+        private uint _rewardRecvTime = 0;
 
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -431,7 +431,7 @@ namespace obritia.Common
             get { return _rewardRecvTime; }
             set { _rewardRecvTime = value; }
         }
-        private uint _attackDonation = (uint)0;
+        private uint _attackDonation = 0;
 
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -440,7 +440,7 @@ namespace obritia.Common
             get { return _attackDonation; }
             set { _attackDonation = value; }
         }
-        private uint _upgradeDonation = (uint)0;
+        private uint _upgradeDonation = 0;
 
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -523,7 +523,7 @@ namespace obritia.Common
         /// Each of the three material counters is independent. Only the counters that are nonzero
         /// consume bytes on the wire.
         /// </summary>
-        private uint _mat1Cnt = (uint)0;
+        private uint _mat1Cnt = 0;
 
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -532,7 +532,7 @@ namespace obritia.Common
             get { return _mat1Cnt; }
             set { _mat1Cnt = value; }
         }
-        private uint _mat2Cnt = (uint)0;
+        private uint _mat2Cnt = 0;
 
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -541,7 +541,7 @@ namespace obritia.Common
             get { return _mat2Cnt; }
             set { _mat2Cnt = value; }
         }
-        private uint _mat3Cnt = (uint)0;
+        private uint _mat3Cnt = 0;
 
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -550,7 +550,7 @@ namespace obritia.Common
             get { return _mat3Cnt; }
             set { _mat3Cnt = value; }
         }
-        private uint _stageIndex = (uint)0;
+        private uint _stageIndex = 0;
 
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -559,7 +559,7 @@ namespace obritia.Common
             get { return _stageIndex; }
             set { _stageIndex = value; }
         }
-        private uint _towerRecoverCount = (uint)0;
+        private uint _towerRecoverCount = 0;
 
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -568,7 +568,7 @@ namespace obritia.Common
             get { return _towerRecoverCount; }
             set { _towerRecoverCount = value; }
         }
-        private uint _maxHp = (uint)0;
+        private uint _maxHp = 0;
 
         [global::ProtoBuf.ProtoMember(13, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -577,7 +577,7 @@ namespace obritia.Common
             get { return _maxHp; }
             set { _maxHp = value; }
         }
-        private uint _gemRecoverCount = (uint)0;
+        private uint _gemRecoverCount = 0;
 
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -586,7 +586,7 @@ namespace obritia.Common
             get { return _gemRecoverCount; }
             set { _gemRecoverCount = value; }
         }
-        private uint _breakTime = (uint)0;
+        private uint _breakTime = 0;
 
         [global::ProtoBuf.ProtoMember(15, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -624,7 +624,7 @@ namespace obritia.Common
             get { return _stackCount; }
             set { _stackCount = value; }
         }
-        private uint _enchantLevel = (uint)0;
+        private uint _enchantLevel = 0;
 
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -633,7 +633,7 @@ namespace obritia.Common
             get { return _enchantLevel; }
             set { _enchantLevel = value; }
         }
-        private uint _minVal = (uint)0;
+        private uint _minVal = 0;
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -642,7 +642,7 @@ namespace obritia.Common
             get { return _minVal; }
             set { _minVal = value; }
         }
-        private uint _maxVal = (uint)0;
+        private uint _maxVal = 0;
 
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -672,7 +672,7 @@ namespace obritia.Common
         /// A ulong is sent as a varint of up to ten bytes. For example, 1 takes one byte, and
         /// values at or above 2^63 take ten bytes.
         /// </summary>
-        private ulong _iid = (ulong)0;
+        private ulong _iid = 0;
 
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((ulong)0)]
@@ -681,7 +681,7 @@ namespace obritia.Common
             get { return _iid; }
             set { _iid = value; }
         }
-        private uint _prefixType = (uint)0;
+        private uint _prefixType = 0;
 
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -690,7 +690,7 @@ namespace obritia.Common
             get { return _prefixType; }
             set { _prefixType = value; }
         }
-        private uint _maxEnchantLevel = (uint)0;
+        private uint _maxEnchantLevel = 0;
 
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -716,7 +716,7 @@ namespace obritia.Common
         /// Both durability and its maximum default to zero and are skipped at zero. An item without
         /// durability sends neither field.
         /// </summary>
-        private uint _durability = (uint)0;
+        private uint _durability = 0;
 
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -725,7 +725,7 @@ namespace obritia.Common
             get { return _durability; }
             set { _durability = value; }
         }
-        private uint _maxDurability = (uint)0;
+        private uint _maxDurability = 0;
 
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -738,7 +738,7 @@ namespace obritia.Common
         /// exp and maxExp follow the same default-zero rule. No ordering between them is enforced
         /// here, so exp may arrive larger than maxExp.
         /// </summary>
-        private uint _exp = (uint)0;
+        private uint _exp = 0;
 
         [global::ProtoBuf.ProtoMember(13, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -747,7 +747,7 @@ namespace obritia.Common
             get { return _exp; }
             set { _exp = value; }
         }
-        private uint _maxExp = (uint)0;
+        private uint _maxExp = 0;
 
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -756,7 +756,7 @@ namespace obritia.Common
             get { return _maxExp; }
             set { _maxExp = value; }
         }
-        private uint _itemLevel = (uint)0;
+        private uint _itemLevel = 0;
 
         [global::ProtoBuf.ProtoMember(15, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -765,7 +765,7 @@ namespace obritia.Common
             get { return _itemLevel; }
             set { _itemLevel = value; }
         }
-        private uint _itemReqLevel = (uint)0;
+        private uint _itemReqLevel = 0;
 
         [global::ProtoBuf.ProtoMember(16, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -774,7 +774,7 @@ namespace obritia.Common
             get { return _itemReqLevel; }
             set { _itemReqLevel = value; }
         }
-        private uint _maxCount = (uint)0;
+        private uint _maxCount = 0;
 
         [global::ProtoBuf.ProtoMember(17, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -783,7 +783,7 @@ namespace obritia.Common
             get { return _maxCount; }
             set { _maxCount = value; }
         }
-        private uint _lastRechargeTime = (uint)0;
+        private uint _lastRechargeTime = 0;
 
         [global::ProtoBuf.ProtoMember(18, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -842,7 +842,7 @@ namespace obritia.Common
             get { return _val; }
             set { _val = value; }
         }
-        private uint _jewelItemType = (uint)0;
+        private uint _jewelItemType = 0;
 
         /// <summary>
         /// Zero is the default and is not sent. An option with no jewel item therefore carries no
@@ -859,25 +859,25 @@ namespace obritia.Common
         /// minVal and maxVal are signed here but unsigned in ItemInfo. Negative bounds are possible
         /// for options, and each one costs ten bytes on the wire.
         /// </summary>
-        private int _minVal = (int)0;
+        private int _minVal = 0;
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int minVal
         {
             get { return _minVal; }
             set { _minVal = value; }
         }
-        private int _maxVal = (int)0;
+        private int _maxVal = 0;
 
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int maxVal
         {
             get { return _maxVal; }
             set { _maxVal = value; }
         }
-        private uint _optionNo = (uint)0;
+        private uint _optionNo = 0;
 
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]
@@ -898,7 +898,7 @@ namespace obritia.Common
             get { return _disable; }
             set { _disable = value; }
         }
-        private uint _showType = (uint)0;
+        private uint _showType = 0;
 
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue((uint)0)]

@@ -17,7 +17,7 @@ namespace obritia.Game
 			/// With DefaultValue 0, protobuf-net skips writing a zero, so the reader cannot tell
 			/// zero from an absent field.
 			/// </summary>
-			private uint _deal = (uint)0;
+			private uint _deal = 0;
 			[global::ProtoBuf.ProtoMember(2, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint deal
@@ -25,7 +25,7 @@ namespace obritia.Game
 				get { return this._deal; }
 				set { this._deal = value; }
 			}
-			private uint _point = (uint)0;
+			private uint _point = 0;
 			[global::ProtoBuf.ProtoMember(3, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint point

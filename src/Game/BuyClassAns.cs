@@ -27,7 +27,7 @@ namespace obritia.Game
 				get { return this._useGem; }
 				set { this._useGem = value; }
 			}
-			private uint _rest = (uint)0;
+			private uint _rest = 0;
 			[global::ProtoBuf.ProtoMember(3, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint rest
@@ -48,7 +48,7 @@ namespace obritia.Game
 			/// <summary>
 			/// A zero slot count is never written, so 0 and an absent value cannot be told apart.
 			/// </summary>
-			private uint _baseSlotCount = (uint)0;
+			private uint _baseSlotCount = 0;
 			[global::ProtoBuf.ProtoMember(5, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint baseSlotCount
@@ -56,7 +56,7 @@ namespace obritia.Game
 				get { return this._baseSlotCount; }
 				set { this._baseSlotCount = value; }
 			}
-			private uint _addSlotCount = (uint)0;
+			private uint _addSlotCount = 0;
 			[global::ProtoBuf.ProtoMember(6, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint addSlotCount
@@ -67,7 +67,7 @@ namespace obritia.Game
 			/// <summary>
 			/// 0 is the default and is not written, so 0 reads the same as absent.
 			/// </summary>
-			private uint _unlockItemType = (uint)0;
+			private uint _unlockItemType = 0;
 			[global::ProtoBuf.ProtoMember(7, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint unlockItemType

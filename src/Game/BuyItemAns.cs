@@ -36,7 +36,7 @@ namespace obritia.Game
 			/// <summary>
 			/// Zero cost and rest are not written and read back as 0.
 			/// </summary>
-			private uint _cost = (uint)0;
+			private uint _cost = 0;
 			[global::ProtoBuf.ProtoMember(4, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint cost
@@ -44,7 +44,7 @@ namespace obritia.Game
 				get { return this._cost; }
 				set { this._cost = value; }
 			}
-			private uint _rest = (uint)0;
+			private uint _rest = 0;
 			[global::ProtoBuf.ProtoMember(5, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint rest

@@ -14,7 +14,7 @@ namespace obritia.Game
 				get { return this._itemType; }
 				set { this._itemType = value; }
 			}
-			private uint _stackCount = (uint)0;
+			private uint _stackCount = 0;
 			[global::ProtoBuf.ProtoMember(2, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint stackCount

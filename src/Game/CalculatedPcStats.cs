@@ -146,7 +146,7 @@ namespace obritia.Game
 			/// The optional fields here default to 0 and are not written when 0, so a 0 and an
 			/// absent value decode the same.
 			/// </summary>
-			private float _addWeaponAttackPer = (float)0;
+			private float _addWeaponAttackPer = 0;
 			[global::ProtoBuf.ProtoMember(19, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float addWeaponAttackPer
@@ -154,7 +154,7 @@ namespace obritia.Game
 				get { return this._addWeaponAttackPer; }
 				set { this._addWeaponAttackPer = value; }
 			}
-			private float _addArmorPer = (float)0;
+			private float _addArmorPer = 0;
 			[global::ProtoBuf.ProtoMember(20, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float addArmorPer
@@ -162,7 +162,7 @@ namespace obritia.Game
 				get { return this._addArmorPer; }
 				set { this._addArmorPer = value; }
 			}
-			private float _addHpPer = (float)0;
+			private float _addHpPer = 0;
 			[global::ProtoBuf.ProtoMember(21, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float addHpPer
@@ -170,7 +170,7 @@ namespace obritia.Game
 				get { return this._addHpPer; }
 				set { this._addHpPer = value; }
 			}
-			private float _addMpPer = (float)0;
+			private float _addMpPer = 0;
 			[global::ProtoBuf.ProtoMember(22, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float addMpPer
@@ -243,7 +243,7 @@ namespace obritia.Game
 			/// <summary>
 			/// 0 when absent, because of the DefaultValue.
 			/// </summary>
-			private float _moveSpeedRate = (float)0;
+			private float _moveSpeedRate = 0;
 			[global::ProtoBuf.ProtoMember(31, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float moveSpeedRate
@@ -251,7 +251,7 @@ namespace obritia.Game
 				get { return this._moveSpeedRate; }
 				set { this._moveSpeedRate = value; }
 			}
-			private float _baseResist = (float)0;
+			private float _baseResist = 0;
 			[global::ProtoBuf.ProtoMember(32, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float baseResist
@@ -259,7 +259,7 @@ namespace obritia.Game
 				get { return this._baseResist; }
 				set { this._baseResist = value; }
 			}
-			private float _baseArmor = (float)0;
+			private float _baseArmor = 0;
 			[global::ProtoBuf.ProtoMember(33, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float baseArmor
@@ -267,7 +267,7 @@ namespace obritia.Game
 				get { return this._baseArmor; }
 				set { this._baseArmor = value; }
 			}
-			private float _criDmgResist = (float)0;
+			private float _criDmgResist = 0;
 			[global::ProtoBuf.ProtoMember(34, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float criDmgResist

@@ -17,7 +17,7 @@ namespace obritia.Game
 			/// <summary>
 			/// A rot_y of 0 is not written and reads back as 0.
 			/// </summary>
-			private float _rot_y = (float)0;
+			private float _rot_y = 0;
 			[global::ProtoBuf.ProtoMember(2, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[global::System.ComponentModel.DefaultValue((float)0)]
 			public float rot_y

@@ -33,7 +33,7 @@ namespace obritia.Game
 			/// Both remaining counts default to 0 and are left off the wire when 0, so a true 0
 			/// cannot be told from an absent field.
 			/// </summary>
-			private uint _restGem = (uint)0;
+			private uint _restGem = 0;
 			[global::ProtoBuf.ProtoMember(4, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint restGem
@@ -41,7 +41,7 @@ namespace obritia.Game
 				get { return this._restGem; }
 				set { this._restGem = value; }
 			}
-			private uint _restTicket = (uint)0;
+			private uint _restTicket = 0;
 			[global::ProtoBuf.ProtoMember(5, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint restTicket

@@ -21,7 +21,7 @@ namespace obritia.Game
 			{
 				get { return this._options; }
 			}
-			private uint _priceGem = (uint)0;
+			private uint _priceGem = 0;
 			[global::ProtoBuf.ProtoMember(3, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint priceGem
@@ -33,7 +33,7 @@ namespace obritia.Game
 			/// The name priceTicke is part of the public member; renaming the property changes code
 			/// that uses it but not the wire, which only uses field number 4.
 			/// </summary>
-			private uint _priceTicke = (uint)0;
+			private uint _priceTicke = 0;
 			[global::ProtoBuf.ProtoMember(4, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue((uint)0)]
 			public uint priceTicke

@@ -23,7 +23,7 @@ namespace obritia.Game
 				/// <summary>
 				/// A val of 0 is not written on the wire and reads back as 0.
 				/// </summary>
-				private uint _val = (uint)0;
+				private uint _val = 0;
 				[global::ProtoBuf.ProtoMember(2, IsRequired = false,  DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 				[global::System.ComponentModel.DefaultValue((uint)0)]
 				public uint val

@@ -12,9 +12,9 @@ namespace obritia.Game
 		public DeathMatchSeasonInfo() {
 		}
 		
-		private uint _seasonNo = (uint)(0u);
+		private uint _seasonNo = 0u;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((uint)(0u))]
+		[DefaultValue(0u)]
 		public uint seasonNo
 		{
 			get { return _seasonNo; }
@@ -31,17 +31,17 @@ namespace obritia.Game
 			get { return _restTime; }
 			set { _restTime = value; }
 		}
-		private bool _closed = (bool)(false);
+		private bool _closed = false;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[DefaultValue((bool)(false))]
+		[DefaultValue(false)]
 		public bool closed
 		{
 			get { return _closed; }
 			set { _closed = value; }
 		}
-		private uint _week = (uint)(0u);
+		private uint _week = 0u;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((uint)(0u))]
+		[DefaultValue(0u)]
 		public uint week
 		{
 			get { return _week; }

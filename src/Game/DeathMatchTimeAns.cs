@@ -24,17 +24,17 @@ namespace obritia.Game
 			get { return _errorCode; }
 			set { _errorCode = value; }
 		}
-		private bool _dmGuildLadderOpen = (bool)(false);
+		private bool _dmGuildLadderOpen = false;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[DefaultValue((bool)(false))]
+		[DefaultValue(false)]
 		public bool dmGuildLadderOpen
 		{
 			get { return _dmGuildLadderOpen; }
 			set { _dmGuildLadderOpen = value; }
 		}
-		private uint _dmGuildLadderRestTime = (uint)(0u);
+		private uint _dmGuildLadderRestTime = 0u;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((uint)(0u))]
+		[DefaultValue(0u)]
 		public uint dmGuildLadderRestTime
 		{
 			get { return _dmGuildLadderRestTime; }
@@ -43,7 +43,7 @@ namespace obritia.Game
 		/// <summary>
 		/// Defaults to 0, so an omitted multiplier reads as 0 rather than 1.
 		/// </summary>
-		private float _dmGuildLadderPointMultiplier = (float)(0);
+		private float _dmGuildLadderPointMultiplier = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 		[DefaultValue((float)(0))]
 		public float dmGuildLadderPointMultiplier

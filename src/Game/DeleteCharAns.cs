@@ -20,9 +20,9 @@ namespace obritia.Game
 			get { return _errorCode; }
 			set { _errorCode = value; }
 		}
-		private uint _slotNo = (uint)(0u);
+		private uint _slotNo = 0u;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((uint)(0u))]
+		[DefaultValue(0u)]
 		public uint slotNo
 		{
 			get { return _slotNo; }
@@ -40,9 +40,9 @@ namespace obritia.Game
 			get { return _charName; }
 			set { _charName = value; }
 		}
-		private uint _charNo = (uint)(0u);
+		private uint _charNo = 0u;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((uint)(0u))]
+		[DefaultValue(0u)]
 		public uint charNo
 		{
 			get { return _charNo; }

@@ -66,7 +66,7 @@ namespace obritia.Game
 			/// <summary>
 			/// Absent rotation reads back as 0.
 			/// </summary>
-			private float _rot_y = (float)(0);
+			private float _rot_y = 0;
 			[global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 			[DefaultValue((float)(0))]
 			public float rot_y

@@ -39,9 +39,9 @@ namespace obritia.Game
 			get { return _challengeRewardItem; }
 			set { _challengeRewardItem = value; }
 		}
-		private uint _challengeRewardGold = (uint)(0u);
+		private uint _challengeRewardGold = 0u;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[DefaultValue((uint)(0u))]
+		[DefaultValue(0u)]
 		public uint challengeRewardGold
 		{
 			get { return _challengeRewardGold; }

@@ -43,9 +43,9 @@ namespace obritia.Game
 		/// False when omitted, so older senders that lack the field are read as not using the
 		/// booster.
 		/// </summary>
-		private bool _useExpBoosterGem = (bool)(false);
+		private bool _useExpBoosterGem = false;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[DefaultValue((bool)(false))]
+		[DefaultValue(false)]
 		public bool useExpBoosterGem
 		{
 			get { return _useExpBoosterGem; }

@@ -50,7 +50,7 @@ namespace obritia.Game
             set { _player = value; }
         }
 
-        private uint _teamId = (uint)0;
+        private uint _teamId = 0;
         /// <summary>
         /// When teamId equals the declared default of 0, it is left off the wire. A receiver then
         /// cannot tell an explicit 0 from an absent value, so 0 must mean the same thing in both
@@ -116,7 +116,7 @@ namespace obritia.Game
             set { _deathMatchContext = value; }
         }
 
-        private uint _roomNo = (uint)0;
+        private uint _roomNo = 0;
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint roomNo
         {
@@ -150,7 +150,7 @@ namespace obritia.Game
             set { _type = value; }
         }
 
-        private uint _levelIndex = (uint)0;
+        private uint _levelIndex = 0;
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint levelIndex
         {
@@ -162,7 +162,7 @@ namespace obritia.Game
         /// Like the other optional counters, a value of 0 is not sent, so the server reads the
         /// absent field as 0.
         /// </summary>
-        private uint _secureTypeHackCount = (uint)0;
+        private uint _secureTypeHackCount = 0;
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint secureTypeHackCount
         {
@@ -191,7 +191,7 @@ namespace obritia.Game
             set { _isPublic = value; }
         }
 
-        private uint _playHours = (uint)0;
+        private uint _playHours = 0;
         /// <summary>
         /// The tags in this class are not in declaration order. protobuf-net matches fields by tag,
         /// so reordering these properties is safe, but renumbering them is not.
@@ -203,7 +203,7 @@ namespace obritia.Game
             set { _playHours = value; }
         }
 
-        private uint _tick = (uint)0;
+        private uint _tick = 0;
         /// <summary>
         /// A uint written as a varint takes 1 to 5 bytes. For example, 300 encodes as 2 bytes and
         /// 4294967295 as 5 bytes.
@@ -215,7 +215,7 @@ namespace obritia.Game
             set { _tick = value; }
         }
 
-        private uint _labyrinthFloor = (uint)0;
+        private uint _labyrinthFloor = 0;
         [global::ProtoBuf.ProtoMemberAttribute(21, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint labyrinthFloor
         {
@@ -223,7 +223,7 @@ namespace obritia.Game
             set { _labyrinthFloor = value; }
         }
 
-        private uint _guildTowerFloor = (uint)0;
+        private uint _guildTowerFloor = 0;
         [global::ProtoBuf.ProtoMemberAttribute(22, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint guildTowerFloor
         {
@@ -231,7 +231,7 @@ namespace obritia.Game
             set { _guildTowerFloor = value; }
         }
 
-        private uint _towerLevel = (uint)0;
+        private uint _towerLevel = 0;
         /// <summary>
         /// Tags 14 to 16 are declared after tags 21 and 22, but that position has no effect on
         /// decoding.
@@ -243,7 +243,7 @@ namespace obritia.Game
             set { _towerLevel = value; }
         }
 
-        private uint _towerKeyNo = (uint)0;
+        private uint _towerKeyNo = 0;
         [global::ProtoBuf.ProtoMemberAttribute(15, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint towerKeyNo
         {
@@ -251,7 +251,7 @@ namespace obritia.Game
             set { _towerKeyNo = value; }
         }
 
-        private uint _curHp = (uint)0;
+        private uint _curHp = 0;
         [global::ProtoBuf.ProtoMemberAttribute(16, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint curHp
         {
@@ -290,7 +290,7 @@ namespace obritia.Game
                 set { _randomDeathMatchType = value; }
             }
 
-            private uint _timeLimit = (uint)0;
+            private uint _timeLimit = 0;
             /// <summary>
             /// timeLimit and timeLimitSec are separate tags (3 and 7). Each is sent only when it is
             /// non-zero, and neither is derived from the other here.
@@ -302,7 +302,7 @@ namespace obritia.Game
                 set { _timeLimit = value; }
             }
 
-            private uint _goalPoint = (uint)0;
+            private uint _goalPoint = 0;
             [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
             public uint goalPoint
             {
@@ -310,7 +310,7 @@ namespace obritia.Game
                 set { _goalPoint = value; }
             }
 
-            private uint _playerCount = (uint)0;
+            private uint _playerCount = 0;
             [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
             public uint playerCount
             {
@@ -318,7 +318,7 @@ namespace obritia.Game
                 set { _playerCount = value; }
             }
 
-            private uint _avatarDifficulty = (uint)0;
+            private uint _avatarDifficulty = 0;
             [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
             public uint avatarDifficulty
             {
@@ -326,7 +326,7 @@ namespace obritia.Game
                 set { _avatarDifficulty = value; }
             }
 
-            private uint _timeLimitSec = (uint)0;
+            private uint _timeLimitSec = 0;
             [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
             public uint timeLimitSec
             {
@@ -347,7 +347,7 @@ namespace obritia.Game
             {
             }
 
-            private uint _ticketId = (uint)0;
+            private uint _ticketId = 0;
             [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
             public uint ticketId
             {
@@ -561,7 +561,7 @@ namespace obritia.Game
             set { _itemInfo = value; }
         }
 
-        private uint _cost = (uint)0;
+        private uint _cost = 0;
         /// <summary>
         /// cost and rest are sent only when they are non-zero. An absent value reads as 0.
         /// </summary>
@@ -572,7 +572,7 @@ namespace obritia.Game
             set { _cost = value; }
         }
 
-        private uint _rest = (uint)0;
+        private uint _rest = 0;
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint rest
         {
@@ -763,7 +763,7 @@ namespace obritia.Game
             set { _errorCode = value; }
         }
 
-        private uint _oldSkillIndex = (uint)0;
+        private uint _oldSkillIndex = 0;
         /// <summary>
         /// A value of 0 is not sent. An absent oldSkillIndex therefore reads the same as index 0.
         /// </summary>
@@ -852,7 +852,7 @@ namespace obritia.Game
             set { _itemInfo = value; }
         }
 
-        private uint _restGold = (uint)0;
+        private uint _restGold = 0;
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint restGold
         {
@@ -871,7 +871,7 @@ namespace obritia.Game
             get { return _restItemInfos; }
         }
 
-        private uint _restSubStone = (uint)0;
+        private uint _restSubStone = 0;
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint restSubStone
         {
@@ -890,7 +890,7 @@ namespace obritia.Game
             set { _success = value; }
         }
 
-        private uint _optionNo = (uint)0;
+        private uint _optionNo = 0;
         [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint optionNo
         {
@@ -906,7 +906,7 @@ namespace obritia.Game
             set { _upgradeOption = value; }
         }
 
-        private uint _restGem = (uint)0;
+        private uint _restGem = 0;
         /// <summary>
         /// Tag 9 is declared after tag 8 but is decoded by its number, so declaration order has no
         /// effect.
@@ -918,7 +918,7 @@ namespace obritia.Game
             set { _restGem = value; }
         }
 
-        private uint _restSpecialSubStone = (uint)0;
+        private uint _restSpecialSubStone = 0;
         [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint restSpecialSubStone
         {
@@ -981,7 +981,7 @@ namespace obritia.Game
             get { return _reqItemInfos; }
         }
 
-        private uint _needGold = (uint)0;
+        private uint _needGold = 0;
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint needGold
         {
@@ -989,7 +989,7 @@ namespace obritia.Game
             set { _needGold = value; }
         }
 
-        private float _successRate100 = (float)0;
+        private float _successRate100 = 0;
         /// <summary>
         /// FixedSize makes every float take exactly 4 bytes on the wire. A non-zero value such as
         /// 42.5f is sent as 4 bytes, while 0 is omitted because it equals the default.
@@ -1001,7 +1001,7 @@ namespace obritia.Game
             set { _successRate100 = value; }
         }
 
-        private float _maxSuccessRate100 = (float)0;
+        private float _maxSuccessRate100 = 0;
         /// <summary>
         /// This is a float, so the compared values are subject to binary rounding. For example,
         /// 33.3f is not exactly 33.3.
@@ -1013,7 +1013,7 @@ namespace obritia.Game
             set { _maxSuccessRate100 = value; }
         }
 
-        private float _subStoneSuccessRate100 = (float)0;
+        private float _subStoneSuccessRate100 = 0;
         [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize), DefaultValue((float)0)]
         public float subStoneSuccessRate100
         {
@@ -1037,7 +1037,7 @@ namespace obritia.Game
             set { _beMaxGs = value; }
         }
 
-        private uint _fullEnchantMinVal = (uint)0;
+        private uint _fullEnchantMinVal = 0;
         /// <summary>
         /// fullEnchantMinVal and fullEnchantMaxVal are separate optional fields. The shown code
         /// does not enforce any ordering between them.
@@ -1049,7 +1049,7 @@ namespace obritia.Game
             set { _fullEnchantMinVal = value; }
         }
 
-        private uint _fullEnchantMaxVal = (uint)0;
+        private uint _fullEnchantMaxVal = 0;
         [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint fullEnchantMaxVal
         {
@@ -1057,7 +1057,7 @@ namespace obritia.Game
             set { _fullEnchantMaxVal = value; }
         }
 
-        private uint _maxResultGs = (uint)0;
+        private uint _maxResultGs = 0;
         [global::ProtoBuf.ProtoMemberAttribute(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint maxResultGs
         {
@@ -1076,7 +1076,7 @@ namespace obritia.Game
             get { return _matPrices; }
         }
 
-        private uint _needGem = (uint)0;
+        private uint _needGem = 0;
         [global::ProtoBuf.ProtoMemberAttribute(14, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint needGem
         {
@@ -1153,7 +1153,7 @@ namespace obritia.Game
             set { _iid = value; }
         }
 
-        private uint _useSubStoneCount = (uint)0;
+        private uint _useSubStoneCount = 0;
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint useSubStoneCount
         {
@@ -1172,7 +1172,7 @@ namespace obritia.Game
             set { _instantEvolve = value; }
         }
 
-        private uint _useSpecialSubStoneCount = (uint)0;
+        private uint _useSpecialSubStoneCount = 0;
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue((uint)0)]
         public uint useSpecialSubStoneCount
         {

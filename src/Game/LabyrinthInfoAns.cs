@@ -25,7 +25,7 @@ namespace obritia.Game
       get { return _errorCode; }
       set { _errorCode = value; }
     }
-    private uint _seasonId = (uint)0u;
+    private uint _seasonId = 0u;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint seasonId
@@ -33,7 +33,7 @@ namespace obritia.Game
       get { return _seasonId; }
       set { _seasonId = value; }
     }
-    private uint _seasonRemainSec = (uint)0u;
+    private uint _seasonRemainSec = 0u;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint seasonRemainSec
@@ -52,7 +52,7 @@ namespace obritia.Game
       get { return _attackableFloorInfos; }
     }
     
-    private uint _curFloor = (uint)0u;
+    private uint _curFloor = 0u;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint curFloor
@@ -60,7 +60,7 @@ namespace obritia.Game
       get { return _curFloor; }
       set { _curFloor = value; }
     }
-    private uint _occupyFloor = (uint)0u;
+    private uint _occupyFloor = 0u;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint occupyFloor
@@ -68,7 +68,7 @@ namespace obritia.Game
       get { return _occupyFloor; }
       set { _occupyFloor = value; }
     }
-    private uint _highFloor = (uint)0u;
+    private uint _highFloor = 0u;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint highFloor
@@ -76,7 +76,7 @@ namespace obritia.Game
       get { return _highFloor; }
       set { _highFloor = value; }
     }
-    private uint _fairyDustGenRate = (uint)0u;
+    private uint _fairyDustGenRate = 0u;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint fairyDustGenRate
@@ -84,7 +84,7 @@ namespace obritia.Game
       get { return _fairyDustGenRate; }
       set { _fairyDustGenRate = value; }
     }
-    private uint _fairyDustStorageCapacity = (uint)0u;
+    private uint _fairyDustStorageCapacity = 0u;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint fairyDustStorageCapacity
@@ -92,7 +92,7 @@ namespace obritia.Game
       get { return _fairyDustStorageCapacity; }
       set { _fairyDustStorageCapacity = value; }
     }
-    private uint _fairyDustStock = (uint)0u;
+    private uint _fairyDustStock = 0u;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint fairyDustStock
@@ -112,7 +112,7 @@ namespace obritia.Game
       get { return _userRankReward; }
       set { _userRankReward = value; }
     }
-    private uint _rankBatchRestTime = (uint)0u;
+    private uint _rankBatchRestTime = 0u;
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint rankBatchRestTime
@@ -120,7 +120,7 @@ namespace obritia.Game
       get { return _rankBatchRestTime; }
       set { _rankBatchRestTime = value; }
     }
-    private uint _nextSeasonRestTime = (uint)0u;
+    private uint _nextSeasonRestTime = 0u;
     [global::ProtoBuf.ProtoMember(13, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint nextSeasonRestTime
@@ -128,7 +128,7 @@ namespace obritia.Game
       get { return _nextSeasonRestTime; }
       set { _nextSeasonRestTime = value; }
     }
-    private uint _restFairyDust = (uint)0u;
+    private uint _restFairyDust = 0u;
     [global::ProtoBuf.ProtoMember(14, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint restFairyDust
@@ -140,7 +140,7 @@ namespace obritia.Game
     /// A false value is not written to the wire, so a receiver only ever sees this field present
     /// when it is true.
     /// </summary>
-    private bool _battleLogDirty = (bool)false;
+    private bool _battleLogDirty = false;
     [global::ProtoBuf.ProtoMember(15, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool battleLogDirty

@@ -12,7 +12,7 @@ namespace obritia.Game
   {
     public LabyrinthInfoReq () {}
     
-    private bool _reap = (bool)false;
+    private bool _reap = false;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool reap

@@ -21,7 +21,7 @@ namespace obritia.Game
       get { return _errorCode; }
       set { _errorCode = value; }
     }
-    private bool _buyItem = (bool)false;
+    private bool _buyItem = false;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool buyItem

@@ -13,7 +13,7 @@ namespace obritia.Game
     /// Optional false bool, so this request always serializes to zero bytes unless dummy is set to
     /// true.
     /// </summary>
-    private bool _dummy = (bool)false;
+    private bool _dummy = false;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool dummy

@@ -38,7 +38,7 @@ namespace obritia.Game
     /// Optional with default 0. A 0 is not written, so a receiver cannot tell tick 0 from a missing
     /// tick.
     /// </summary>
-    private uint _serverTick = (uint)0u;
+    private uint _serverTick = 0u;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint serverTick

@@ -31,7 +31,7 @@ namespace obritia.Game
     /// <summary>
     /// A teamId of 0 is not written and reads back as 0.
     /// </summary>
-    private uint _teamId = (uint)0u;
+    private uint _teamId = 0u;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint teamId

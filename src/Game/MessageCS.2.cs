@@ -21,21 +21,21 @@ namespace obritia.Game
 			get { return _dropBoxInfos; }
 		}
 		
-		private bool _goldenChest = (bool)false;
+		private bool _goldenChest = false;
 		/// <summary>
 		/// Optional with a DefaultValue of false: protobuf-net leaves the field off the wire while
 		/// it is false, so a receiver can't tell "false" from "not sent". Keep the DefaultValue
 		/// equal to the field initializer, or a round trip changes the value.
 		/// </summary>
 		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool goldenChest
 		{
 			get { return _goldenChest; }
 			set { _goldenChest = value; }
 		}
 		
-		private uint _addExpBoostRate = (uint)0;
+		private uint _addExpBoostRate = 0;
 		/// <summary>
 		/// TwosComplement writes a plain varint. A uint of 0 is left off the wire because it equals
 		/// the default, so zero here also means "no boost". Changing the field number or data
@@ -49,7 +49,7 @@ namespace obritia.Game
 			set { _addExpBoostRate = value; }
 		}
 		
-		private uint _expBoosterItemType = (uint)0;
+		private uint _expBoosterItemType = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint expBoosterItemType
@@ -58,7 +58,7 @@ namespace obritia.Game
 			set { _expBoosterItemType = value; }
 		}
 		
-		private uint _addMoveSpdBoostRate = (uint)0;
+		private uint _addMoveSpdBoostRate = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint addMoveSpdBoostRate
@@ -67,7 +67,7 @@ namespace obritia.Game
 			set { _addMoveSpdBoostRate = value; }
 		}
 		
-		private uint _addAttackSpdBoostRate = (uint)0;
+		private uint _addAttackSpdBoostRate = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint addAttackSpdBoostRate
@@ -76,7 +76,7 @@ namespace obritia.Game
 			set { _addAttackSpdBoostRate = value; }
 		}
 		
-		private uint _spdBoosterItemType = (uint)0;
+		private uint _spdBoosterItemType = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint spdBoosterItemType
@@ -160,7 +160,7 @@ namespace obritia.Game
 			get { return _dropInfos; }
 		}
 		
-		private uint _stageIndex = (uint)0;
+		private uint _stageIndex = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint stageIndex
@@ -200,7 +200,7 @@ namespace obritia.Game
 			/// Optional uint with default 0. A seq of 0 is not transmitted and comes back as 0, so
 			/// 0 can't be told apart from "absent".
 			/// </summary>
-			private uint _seq = (uint)0;
+			private uint _seq = 0;
 			[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue(default(uint))]
 			public uint seq
@@ -259,9 +259,9 @@ namespace obritia.Game
 		/// Optional flag that defaults to false. StartGameNoti and StartGameReq make timer a
 		/// required field instead, so its presence rules differ across these three messages.
 		/// </summary>
-		private bool _timer = (bool)false;
+		private bool _timer = false;
 		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool timer
 		{
 			get { return _timer; }
@@ -291,7 +291,7 @@ namespace obritia.Game
 			get { return _isRedTeam; }
 		}
 		
-		private uint _restEnergy = (uint)0;
+		private uint _restEnergy = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint restEnergy
@@ -300,7 +300,7 @@ namespace obritia.Game
 			set { _restEnergy = value; }
 		}
 		
-		private uint _restPvpTicket = (uint)0;
+		private uint _restPvpTicket = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint restPvpTicket
@@ -351,7 +351,7 @@ namespace obritia.Game
 		/// Field 11 comes after the nested message fields. Any new field has to take an unused
 		/// number, never a reused one.
 		/// </summary>
-		private uint _restSummonStone = (uint)0;
+		private uint _restSummonStone = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint restSummonStone
@@ -458,7 +458,7 @@ namespace obritia.Game
 				set { _csn = value; }
 			}
 			
-			private uint _restEnergy = (uint)0;
+			private uint _restEnergy = 0;
 			[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue(default(uint))]
 			public uint restEnergy
@@ -467,7 +467,7 @@ namespace obritia.Game
 				set { _restEnergy = value; }
 			}
 			
-			private uint _restPvpTicket = (uint)0;
+			private uint _restPvpTicket = 0;
 			[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			[global::System.ComponentModel.DefaultValue(default(uint))]
 			public uint restPvpTicket
@@ -488,7 +488,7 @@ namespace obritia.Game
 		/// ProtoMember numbers decide the encoding, not where the fields sit in the class.
 		/// </summary>
 		private bool _timer;
-		private uint _objectId = (uint)0;
+		private uint _objectId = 0;
 		/// <summary>
 		/// Optional; an objectId of 0 is not sent and reads back as 0.
 		/// </summary>
@@ -528,7 +528,7 @@ namespace obritia.Game
 		/// Optional uint fields default to 0, so a resultHp of 0 is never sent. The receiver sees 0
 		/// either way, whether it was absent or actually zero.
 		/// </summary>
-		private uint _regenHp = (uint)0;
+		private uint _regenHp = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint regenHp
@@ -537,7 +537,7 @@ namespace obritia.Game
 			set { _regenHp = value; }
 		}
 		
-		private uint _resultHp = (uint)0;
+		private uint _resultHp = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint resultHp
@@ -583,36 +583,36 @@ namespace obritia.Game
 			set { _rot_y = value; }
 		}
 		
-		private bool _actionEnded = (bool)false;
+		private bool _actionEnded = false;
 		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool actionEnded
 		{
 			get { return _actionEnded; }
 			set { _actionEnded = value; }
 		}
 		
-		private bool _warpPos = (bool)false;
+		private bool _warpPos = false;
 		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool warpPos
 		{
 			get { return _warpPos; }
 			set { _warpPos = value; }
 		}
 		
-		private bool _forceIdle = (bool)false;
+		private bool _forceIdle = false;
 		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool forceIdle
 		{
 			get { return _forceIdle; }
 			set { _forceIdle = value; }
 		}
 		
-		private bool _forceRot = (bool)false;
+		private bool _forceRot = false;
 		[global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool forceRot
 		{
 			get { return _forceRot; }
@@ -659,18 +659,18 @@ namespace obritia.Game
 			set { _rot_y = value; }
 		}
 		
-		private bool _actionEnded = (bool)false;
+		private bool _actionEnded = false;
 		[global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool actionEnded
 		{
 			get { return _actionEnded; }
 			set { _actionEnded = value; }
 		}
 		
-		private bool _forceRot = (bool)false;
+		private bool _forceRot = false;
 		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool forceRot
 		{
 			get { return _forceRot; }
@@ -791,7 +791,7 @@ namespace obritia.Game
 		/// Optional test parameters default to 0 or null and are left out when unset. The handler
 		/// has to treat 0 as "not given".
 		/// </summary>
-		private uint _classType = (uint)0;
+		private uint _classType = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint classType
@@ -800,7 +800,7 @@ namespace obritia.Game
 			set { _classType = value; }
 		}
 		
-		private uint _pcLevel = (uint)0;
+		private uint _pcLevel = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint pcLevel
@@ -827,7 +827,7 @@ namespace obritia.Game
 			set { _rot_y = value; }
 		}
 		
-		private uint _section = (uint)0;
+		private uint _section = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint section
@@ -931,7 +931,7 @@ namespace obritia.Game
 		/// Optional field that is never sent while 0, so by default this request goes out with no
 		/// fields on the wire.
 		/// </summary>
-		private uint _dummy = (uint)0;
+		private uint _dummy = 0;
 		[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint dummy
@@ -957,9 +957,9 @@ namespace obritia.Game
 			set { _restTime = value; }
 		}
 		
-		private bool _juggernautBountyUp = (bool)false;
+		private bool _juggernautBountyUp = false;
 		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue((bool)false)]
+		[global::System.ComponentModel.DefaultValue(false)]
 		public bool juggernautBountyUp
 		{
 			get { return _juggernautBountyUp; }

@@ -48,7 +48,7 @@ namespace obritia.Game
     {
       get { return _changedMissions; }
     }
-    private bool _expChanged = (bool)false;
+    private bool _expChanged = false;
     /// <summary>
     /// curLevel and curExp default to 0 and are then not sent. A receiver sees 0 for both whether
     /// or not expChanged is set.
@@ -60,7 +60,7 @@ namespace obritia.Game
       get { return _expChanged; }
       set { _expChanged = value; }
     }
-    private uint _curLevel = (uint)0u;
+    private uint _curLevel = 0u;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint curLevel
@@ -68,7 +68,7 @@ namespace obritia.Game
       get { return _curLevel; }
       set { _curLevel = value; }
     }
-    private uint _curExp = (uint)0u;
+    private uint _curExp = 0u;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(typeof(uint), "0")]
     public uint curExp

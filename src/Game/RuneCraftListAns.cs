@@ -29,7 +29,7 @@ namespace obritia.Game
 			get { return _recipes; }
 		}
 
-		private uint _restTime = (uint)0;
+		private uint _restTime = 0;
 		/// <summary>
 		/// With DefaultValue 0, protobuf-net skips writing a zero, so a missing field and an
 		/// explicit zero decode the same.
@@ -40,14 +40,14 @@ namespace obritia.Game
 			get { return _restTime; }
 			set { this._restTime = value; }
 		}
-		private uint _restGem = (uint)0;
+		private uint _restGem = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint restGem
 		{
 			get { return _restGem; }
 			set { this._restGem = value; }
 		}
-		private uint _openTime = (uint)0;
+		private uint _openTime = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint openTime
 		{

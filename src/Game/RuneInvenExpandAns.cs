@@ -26,7 +26,7 @@ namespace obritia.Game
 			set { this._useGem = value; }
 		}
 
-		private uint _cost = (uint)0;
+		private uint _cost = 0;
 		/// <summary>
 		/// These optional counters default to 0 and are not written at 0, so a receiver cannot tell
 		/// "not sent" from zero.
@@ -37,14 +37,14 @@ namespace obritia.Game
 			get { return _cost; }
 			set { this._cost = value; }
 		}
-		private uint _rest = (uint)0;
+		private uint _rest = 0;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint rest
 		{
 			get { return _rest; }
 			set { this._rest = value; }
 		}
-		private uint _expandSize = (uint)0;
+		private uint _expandSize = 0;
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint expandSize
 		{

@@ -38,7 +38,7 @@ namespace obritia.Game
 		/// Optional counters with a 0 default, skipped when zero; the attribute order on these
 		/// properties does not affect serialization.
 		/// </summary>
-		private uint _restTicket = (uint)0;
+		private uint _restTicket = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint restTicket
@@ -46,7 +46,7 @@ namespace obritia.Game
 			get { return _restTicket; }
 			set { this._restTicket = value; }
 		}
-		private uint _restGem = (uint)0;
+		private uint _restGem = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint restGem
@@ -54,7 +54,7 @@ namespace obritia.Game
 			get { return _restGem; }
 			set { this._restGem = value; }
 		}
-		private uint _needTicketItemType = (uint)0;
+		private uint _needTicketItemType = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint needTicketItemType

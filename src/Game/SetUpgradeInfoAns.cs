@@ -25,7 +25,7 @@ namespace obritia.Game
 			get { return _itemInfo; }
 			set { this._itemInfo = value; }
 		}
-		private uint _needTicket = (uint)0;
+		private uint _needTicket = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint needTicket
@@ -33,7 +33,7 @@ namespace obritia.Game
 			get { return _needTicket; }
 			set { this._needTicket = value; }
 		}
-		private uint _needGem = (uint)0;
+		private uint _needGem = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint needGem
@@ -41,7 +41,7 @@ namespace obritia.Game
 			get { return _needGem; }
 			set { this._needGem = value; }
 		}
-		private uint _needTicketItemType = (uint)0;
+		private uint _needTicketItemType = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint needTicketItemType
@@ -52,7 +52,7 @@ namespace obritia.Game
 			/// <summary>
 			/// Plain uint with no scale shown here; 0 is the default and is not written.
 			/// </summary>
-			private uint _successRate = (uint)0;
+			private uint _successRate = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint successRate
@@ -71,7 +71,7 @@ namespace obritia.Game
 			get { return _setItemInfo; }
 			set { this._setItemInfo = value; }
 		}
-		private uint _successRateBonus = (uint)0;
+		private uint _successRateBonus = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint successRateBonus

@@ -8,7 +8,7 @@ namespace obritia.Game
 	public class SkillEndReq
 	{
 		private float _rot_y;
-		private uint _objectId = (uint)0;
+		private uint _objectId = 0;
 		
 		/// <summary>
 		/// FixedSize float takes 4 bytes on the wire whatever its value.

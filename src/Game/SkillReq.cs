@@ -74,7 +74,7 @@ namespace obritia.Game
 			get { return _skillTargetPos; }
 			set { this._skillTargetPos = value; }
 		}
-		private uint _objectId = (uint)0;
+		private uint _objectId = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint objectId
@@ -101,7 +101,7 @@ namespace obritia.Game
 			get { return _netDelay; }
 			set { this._netDelay = value; }
 		}
-		private uint _tick = (uint)0;
+		private uint _tick = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(11, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint tick
@@ -112,7 +112,7 @@ namespace obritia.Game
 		/// <summary>
 		/// Optional; 0 is not written and reads back as 0.
 		/// </summary>
-		private uint _skillSeqNum = (uint)0;
+		private uint _skillSeqNum = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint skillSeqNum

@@ -17,7 +17,7 @@ namespace obritia.Game
 			/// <summary>
 			/// Optional; 0 is not written and reads back as 0.
 			/// </summary>
-			private uint _waitSec = (uint)0;
+			private uint _waitSec = 0;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint waitSec
 		{

@@ -17,7 +17,7 @@ namespace obritia.Game
 		/// <summary>
 		/// 0 is not written, so a missing room number reads back as 0.
 		/// </summary>
-		private uint _roomNo = (uint)0;
+		private uint _roomNo = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint roomNo

@@ -6,7 +6,7 @@ namespace obritia.Game
 	[global::ProtoBuf.ProtoContract()]
 	public class SoloMatchReq
 	{
-		private uint _waitSec = (uint)0;
+		private uint _waitSec = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint waitSec

@@ -34,7 +34,7 @@ namespace obritia.Game
 			get { return _pos; }
 			set { this._pos = value; }
 		}
-		private float _rot_y = (float)0;
+		private float _rot_y = 0;
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 		public float rot_y
@@ -55,7 +55,7 @@ namespace obritia.Game
 			get { return _aiState; }
 			set { this._aiState = value; }
 		}
-		private uint _targetObjectId = (uint)0;
+		private uint _targetObjectId = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint targetObjectId
@@ -63,7 +63,7 @@ namespace obritia.Game
 			get { return _targetObjectId; }
 			set { this._targetObjectId = value; }
 		}
-		private uint _hp = (uint)0;
+		private uint _hp = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint hp
@@ -71,7 +71,7 @@ namespace obritia.Game
 			get { return _hp; }
 			set { this._hp = value; }
 		}
-		private uint _mp = (uint)0;
+		private uint _mp = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint mp
@@ -79,7 +79,7 @@ namespace obritia.Game
 			get { return _mp; }
 			set { this._mp = value; }
 		}
-		private uint _skillIndex = (uint)0;
+		private uint _skillIndex = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint skillIndex
@@ -138,7 +138,7 @@ namespace obritia.Game
 			get { return _defenceModeContext; }
 			set { this._defenceModeContext = value; }
 		}
-		private uint _level = (uint)0;
+		private uint _level = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(12, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint level
@@ -149,7 +149,7 @@ namespace obritia.Game
 		/// <summary>
 		/// Float defaulting to 0; 0 is not written.
 		/// </summary>
-		private float _speed = (float)0;
+		private float _speed = 0;
 		[global::System.ComponentModel.DefaultValue(default(float))]
 		[global::ProtoBuf.ProtoMember(13, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
 		public float speed
@@ -157,7 +157,7 @@ namespace obritia.Game
 			get { return _speed; }
 			set { this._speed = value; }
 		}
-		private uint _phaseIndex = (uint)0;
+		private uint _phaseIndex = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(14, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint phaseIndex
@@ -165,7 +165,7 @@ namespace obritia.Game
 			get { return _phaseIndex; }
 			set { this._phaseIndex = value; }
 		}
-		private uint _maxHp = (uint)0;
+		private uint _maxHp = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(15, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint maxHp
@@ -173,7 +173,7 @@ namespace obritia.Game
 			get { return _maxHp; }
 			set { this._maxHp = value; }
 		}
-		private uint _maxMp = (uint)0;
+		private uint _maxMp = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(16, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint maxMp
@@ -192,7 +192,7 @@ namespace obritia.Game
 			get { return _spawnerPos; }
 			set { this._spawnerPos = value; }
 		}
-		private uint _bgObjState = (uint)0;
+		private uint _bgObjState = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(18, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint bgObjState
@@ -204,7 +204,7 @@ namespace obritia.Game
 		/// ZigZag encoding keeps small negative values short: -1 becomes 1 and 1 becomes 2 before
 		/// varint, so each takes 1 byte instead of 10.
 		/// </summary>
-		private int _spawnType = (int)0;
+		private int _spawnType = 0;
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		[global::ProtoBuf.ProtoMember(19, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
 		public int spawnType
@@ -216,7 +216,7 @@ namespace obritia.Game
 		/// ZigZag, same as spawnType; switching to TwosComplement would change the wire bytes for
 		/// negative values.
 		/// </summary>
-		private int _enchantType = (int)0;
+		private int _enchantType = 0;
 		[global::ProtoBuf.ProtoMember(20, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int enchantType

@@ -16,7 +16,7 @@ namespace obritia.Game
 		/// <summary>
 		/// Optional; 0 is not written and reads back as 0.
 		/// </summary>
-		private uint _usn = (uint)0;
+		private uint _usn = 0;
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public uint usn
